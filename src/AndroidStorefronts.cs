@@ -1,0 +1,7 @@
+using System;
+[Serializable]
+public enum AndroidStorefronts
+{
+	Google = 0,
+	Amazon = 1,
+}
