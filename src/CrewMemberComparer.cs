@@ -1,0 +1,3 @@
+using System;
+[Serializable]
+public delegate int CrewMemberComparer(CrewMember x, CrewMember y);

@@ -1,0 +1,3 @@
+using System;
+[Serializable]
+public delegate int OnlinePlayerComparer(OnlinePlayer x, OnlinePlayer y);

@@ -1,0 +1,3 @@
+using System;
+[Serializable]
+public delegate void ValueHandler(object value);
