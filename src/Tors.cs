@@ -12,15 +12,15 @@ public class Tors : UnityEngine.MonoBehaviour
 	{
 		// Counts contacts; Exit decrements it, so each Enter must pair with an Exit.
 		Tors.TorsHit += 1;
-		float val = collision.relativeVelocity.magnitude;
+		float speed = collision.relativeVelocity.magnitude;
 		// Speed is capped at 6, so a hard hit gives volume up to 0.2 and pitch up to 0.9; speed 5
 		// gives volume 0.1, pitch 0.85.
-		val = UnityEngine.Mathf.Clamp(val, (float)0, (float)6);
+		speed = UnityEngine.Mathf.Clamp(speed, 0, 6);
 		// Only hits faster than 4 play a sound, so volume starts above zero.
-		if (val > 4)
+		if (speed > 4)
 		{
-			this.BoxSource.volume = (val - 4) / (float)10;
-			this.BoxSource.pitch = (float)0.8 + this.BoxSource.volume * (float)0.5;
+			this.BoxSource.volume = (speed - 4) / 10;
+			this.BoxSource.pitch = 0.8f + this.BoxSource.volume * 0.5f;
 			this.BoxSource.Play();
 		}
 		Tors.TorsTouching = true;
