@@ -132,7 +132,7 @@ namespace CompilerGenerated
 		/// </summary>
 		public void Invoke(bool arg1, string arg2)
 		{
-			this.handler((object)arg1);
+			this.handler(arg1);
 		}
 
 		public static Action<bool, string> Adapt(ValueHandler from)
